@@ -2,6 +2,19 @@ namespace ArduinoSerial.ServiceReference1 {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class InsertCommandRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="InsertCommand", Namespace="http://tempuri.org/", Order=0)]
+        public ArduinoSerial.ServiceReference1.InsertCommandRequestBody Body;
+        
+        public InsertCommandRequest() {
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
@@ -52,6 +65,19 @@ namespace ArduinoSerial.ServiceReference1 {
         
         public InsertCommandResponse(ArduinoSerial.ServiceReference1.InsertCommandResponseBody Body) {
             this.Body = Body;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class InsertCommandResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public int InsertCommandResult;
+        
+        public InsertCommandResponseBody() {
         }
     }
     
@@ -107,6 +133,32 @@ namespace ArduinoSerial.ServiceReference1 {
         
         public CommandToExecuteResponse(ArduinoSerial.ServiceReference1.CommandToExecuteResponseBody Body) {
             this.Body = Body;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class CommandToExecuteResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string CommandToExecuteResult;
+        
+        public CommandToExecuteResponseBody() {
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class InsertNotificationRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="InsertNotification", Namespace="http://tempuri.org/", Order=0)]
+        public ArduinoSerial.ServiceReference1.InsertNotificationRequestBody Body;
+        
+        public InsertNotificationRequest() {
         }
     }
     
@@ -215,6 +267,64 @@ namespace ArduinoSerial.ServiceReference1 {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class FetchNotificationResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="FetchNotificationResponse", Namespace="http://tempuri.org/", Order=0)]
+        public ArduinoSerial.ServiceReference1.FetchNotificationResponseBody Body;
+        
+        public FetchNotificationResponse() {
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class FetchNotificationResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string FetchNotificationResult;
+        
+        public FetchNotificationResponseBody() {
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class UpdateCommandStatusRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="UpdateCommandStatus", Namespace="http://tempuri.org/", Order=0)]
+        public ArduinoSerial.ServiceReference1.UpdateCommandStatusRequestBody Body;
+        
+        public UpdateCommandStatusRequest() {
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class UpdateCommandStatusRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string projId;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string toDevice;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string commandStatus;
+        
+        public UpdateCommandStatusRequestBody() {
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public class UpdateCommandStatusResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="UpdateCommandStatusResponse", Namespace="http://tempuri.org/", Order=0)]
@@ -258,23 +368,6 @@ namespace ArduinoSerial.ServiceReference1 {
         }
         
         public DeleteCommandRequest(ArduinoSerial.ServiceReference1.DeleteCommandRequestBody Body) {
-            this.Body = Body;
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public class DeleteCommandResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeleteCommandResponse", Namespace="http://tempuri.org/", Order=0)]
-        public ArduinoSerial.ServiceReference1.DeleteCommandResponseBody Body;
-        
-        public DeleteCommandResponse() {
-        }
-        
-        public DeleteCommandResponse(ArduinoSerial.ServiceReference1.DeleteCommandResponseBody Body) {
             this.Body = Body;
         }
     }
@@ -331,152 +424,6 @@ namespace ArduinoSerial.ServiceReference1 {
         public DeleteNotificationRequestBody(string projId, string fromDevice) {
             this.projId = projId;
             this.fromDevice = fromDevice;
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public class DeleteNotificationResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeleteNotificationResponse", Namespace="http://tempuri.org/", Order=0)]
-        public ArduinoSerial.ServiceReference1.DeleteNotificationResponseBody Body;
-        
-        public DeleteNotificationResponse() {
-        }
-        
-        public DeleteNotificationResponse(ArduinoSerial.ServiceReference1.DeleteNotificationResponseBody Body) {
-            this.Body = Body;
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class IoTServiceSoapClient : System.ServiceModel.ClientBase<ArduinoSerial.ServiceReference1.IoTServiceSoap>, ArduinoSerial.ServiceReference1.IoTServiceSoap {
-        
-        public IoTServiceSoapClient() {
-        }
-        
-        public IoTServiceSoapClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public IoTServiceSoapClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public IoTServiceSoapClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public IoTServiceSoapClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(binding, remoteAddress) {
-        }
-
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        ArduinoSerial.ServiceReference1.InsertCommandResponse ArduinoSerial.ServiceReference1.IoTServiceSoap.InsertCommand(ArduinoSerial.ServiceReference1.InsertCommandRequest request) {
-            return base.Channel.InsertCommand(request);
-        }
-        
-        public int InsertCommand(string projId, string toDevice, string commandText, string generatedBy, System.DateTime whatTime, string commandStatus) {
-            ArduinoSerial.ServiceReference1.InsertCommandRequest inValue = new ArduinoSerial.ServiceReference1.InsertCommandRequest();
-            inValue.Body = new ArduinoSerial.ServiceReference1.InsertCommandRequestBody();
-            inValue.Body.projId = projId;
-            inValue.Body.toDevice = toDevice;
-            inValue.Body.commandText = commandText;
-            inValue.Body.generatedBy = generatedBy;
-            inValue.Body.whatTime = whatTime;
-            inValue.Body.commandStatus = commandStatus;
-            ArduinoSerial.ServiceReference1.InsertCommandResponse retVal = ((ArduinoSerial.ServiceReference1.IoTServiceSoap)(this)).InsertCommand(inValue);
-            return retVal.Body.InsertCommandResult;
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        ArduinoSerial.ServiceReference1.CommandToExecuteResponse ArduinoSerial.ServiceReference1.IoTServiceSoap.CommandToExecute(ArduinoSerial.ServiceReference1.CommandToExecuteRequest request) {
-            return base.Channel.CommandToExecute(request);
-        }
-        
-        public string CommandToExecute(string projId, string toDevice) {
-            ArduinoSerial.ServiceReference1.CommandToExecuteRequest inValue = new ArduinoSerial.ServiceReference1.CommandToExecuteRequest();
-            inValue.Body = new ArduinoSerial.ServiceReference1.CommandToExecuteRequestBody();
-            inValue.Body.projId = projId;
-            inValue.Body.toDevice = toDevice;
-            ArduinoSerial.ServiceReference1.CommandToExecuteResponse retVal = ((ArduinoSerial.ServiceReference1.IoTServiceSoap)(this)).CommandToExecute(inValue);
-            return retVal.Body.CommandToExecuteResult;
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        ArduinoSerial.ServiceReference1.InsertNotificationResponse ArduinoSerial.ServiceReference1.IoTServiceSoap.InsertNotification(ArduinoSerial.ServiceReference1.InsertNotificationRequest request) {
-            return base.Channel.InsertNotification(request);
-        }
-        
-        public int InsertNotification(string projId, string fromDevice, string notificationMessage, System.DateTime whatTime) {
-            ArduinoSerial.ServiceReference1.InsertNotificationRequest inValue = new ArduinoSerial.ServiceReference1.InsertNotificationRequest();
-            inValue.Body = new ArduinoSerial.ServiceReference1.InsertNotificationRequestBody();
-            inValue.Body.projId = projId;
-            inValue.Body.fromDevice = fromDevice;
-            inValue.Body.notificationMessage = notificationMessage;
-            inValue.Body.whatTime = whatTime;
-            ArduinoSerial.ServiceReference1.InsertNotificationResponse retVal = ((ArduinoSerial.ServiceReference1.IoTServiceSoap)(this)).InsertNotification(inValue);
-            return retVal.Body.InsertNotificationResult;
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        ArduinoSerial.ServiceReference1.FetchNotificationResponse ArduinoSerial.ServiceReference1.IoTServiceSoap.FetchNotification(ArduinoSerial.ServiceReference1.FetchNotificationRequest request) {
-            return base.Channel.FetchNotification(request);
-        }
-        
-        public string FetchNotification(string projId, string fromDevice) {
-            ArduinoSerial.ServiceReference1.FetchNotificationRequest inValue = new ArduinoSerial.ServiceReference1.FetchNotificationRequest();
-            inValue.Body = new ArduinoSerial.ServiceReference1.FetchNotificationRequestBody();
-            inValue.Body.projId = projId;
-            inValue.Body.fromDevice = fromDevice;
-            ArduinoSerial.ServiceReference1.FetchNotificationResponse retVal = ((ArduinoSerial.ServiceReference1.IoTServiceSoap)(this)).FetchNotification(inValue);
-            return retVal.Body.FetchNotificationResult;
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        ArduinoSerial.ServiceReference1.UpdateCommandStatusResponse ArduinoSerial.ServiceReference1.IoTServiceSoap.UpdateCommandStatus(ArduinoSerial.ServiceReference1.UpdateCommandStatusRequest request) {
-            return base.Channel.UpdateCommandStatus(request);
-        }
-        
-        public int UpdateCommandStatus(string projId, string toDevice, string commandStatus) {
-            ArduinoSerial.ServiceReference1.UpdateCommandStatusRequest inValue = new ArduinoSerial.ServiceReference1.UpdateCommandStatusRequest();
-            inValue.Body = new ArduinoSerial.ServiceReference1.UpdateCommandStatusRequestBody();
-            inValue.Body.projId = projId;
-            inValue.Body.toDevice = toDevice;
-            inValue.Body.commandStatus = commandStatus;
-            ArduinoSerial.ServiceReference1.UpdateCommandStatusResponse retVal = ((ArduinoSerial.ServiceReference1.IoTServiceSoap)(this)).UpdateCommandStatus(inValue);
-            return retVal.Body.UpdateCommandStatusResult;
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        ArduinoSerial.ServiceReference1.DeleteCommandResponse ArduinoSerial.ServiceReference1.IoTServiceSoap.DeleteCommand(ArduinoSerial.ServiceReference1.DeleteCommandRequest request) {
-            return base.Channel.DeleteCommand(request);
-        }
-        
-        public int DeleteCommand(string projId, string toDevice) {
-            ArduinoSerial.ServiceReference1.DeleteCommandRequest inValue = new ArduinoSerial.ServiceReference1.DeleteCommandRequest();
-            inValue.Body = new ArduinoSerial.ServiceReference1.DeleteCommandRequestBody();
-            inValue.Body.projId = projId;
-            inValue.Body.toDevice = toDevice;
-            ArduinoSerial.ServiceReference1.DeleteCommandResponse retVal = ((ArduinoSerial.ServiceReference1.IoTServiceSoap)(this)).DeleteCommand(inValue);
-            return retVal.Body.DeleteCommandResult;
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        ArduinoSerial.ServiceReference1.DeleteNotificationResponse ArduinoSerial.ServiceReference1.IoTServiceSoap.DeleteNotification(ArduinoSerial.ServiceReference1.DeleteNotificationRequest request) {
-            return base.Channel.DeleteNotification(request);
-        }
-        
-        public int DeleteNotification(string projId, string fromDevice) {
-            ArduinoSerial.ServiceReference1.DeleteNotificationRequest inValue = new ArduinoSerial.ServiceReference1.DeleteNotificationRequest();
-            inValue.Body = new ArduinoSerial.ServiceReference1.DeleteNotificationRequestBody();
-            inValue.Body.projId = projId;
-            inValue.Body.fromDevice = fromDevice;
-            ArduinoSerial.ServiceReference1.DeleteNotificationResponse retVal = ((ArduinoSerial.ServiceReference1.IoTServiceSoap)(this)).DeleteNotification(inValue);
-            return retVal.Body.DeleteNotificationResult;
         }
     }
 }
