@@ -21,7 +21,10 @@ namespace ArduinoSerial.Tests
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             service = Process.Start(new ProcessStartInfo("mono", Path.Combine(dir, "IoTService.exe") + " " + servicePort) { UseShellExecute = false });
             if (serialPort != null)
+            {
+                File.Delete(serialPort);
                 device = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,wait-slave,link=" + serialPort + " EXEC:" + Path.Combine(dir, "arduino.sh")) { UseShellExecute = false });
+            }
             WaitFor(() => Connects(servicePort) && (serialPort == null || File.Exists(serialPort)));
         }
 
@@ -63,7 +66,10 @@ namespace ArduinoSerial.Tests
         {
             foreach (Process process in new[] { service, device })
                 if (process != null && !process.HasExited)
+                {
                     process.Kill();
+                    process.WaitForExit();
+                }
         }
     }
 }
