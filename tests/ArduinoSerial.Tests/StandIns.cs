@@ -38,14 +38,14 @@ namespace ArduinoSerial.Tests
         }
 
         /// <summary>Polls the condition until it holds; fails after 20 seconds.</summary>
-        public static void WaitFor(Func<bool> condition, Action between = null)
+        public static void WaitFor(Func<bool> condition)
         {
             var clock = Stopwatch.StartNew();
             while (!condition())
             {
                 if (clock.Elapsed > TimeSpan.FromSeconds(20))
                     throw new TimeoutException("condition not met");
-                (between ?? (() => Thread.Sleep(100)))();
+                Thread.Sleep(100);
             }
         }
 
