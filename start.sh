@@ -3,7 +3,7 @@
 # names and the Arduino on the serial port that it names. Stops them when the window closes.
 set -e
 cd "$(dirname "$0")"
-app=001_WindowsFormsApplication10/src/WindowsFormsApplication10
+app=src/WindowsFormsApplication10
 [ -f $app/bin/Debug/net48/ArduinoSerial.exe ] && [ -f stubs/IoTService/bin/Debug/net48/IoTService.exe ] ||
     { dotnet build $app; dotnet build stubs/IoTService; }
 gcc -shared -fPIC -o stubs/arduino/ptyioctl.so stubs/arduino/ptyioctl.c -ldl
