@@ -204,8 +204,8 @@ namespace ArduinoSerial.ServiceReference1 {
             inValue.Body.generatedBy = generatedBy;
             inValue.Body.whatTime = whatTime;
             inValue.Body.commandStatus = commandStatus;
-            // The cast to the interface forces the explicit implementation, which goes through the
-            // channel rather than recursing into this overload.
+            // The explicit implementation, which goes through the channel, can only be called
+            // through the interface, hence the cast.
             ArduinoSerial.ServiceReference1.InsertCommandResponse retVal = ((ArduinoSerial.ServiceReference1.IoTServiceSoap)(this)).InsertCommand(inValue);
             // A reply whose body fails to deserialize leaves Body null and this line throws
             // NullReferenceException.
